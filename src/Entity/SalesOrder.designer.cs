@@ -1,3 +1,7 @@
+// Model metadata that the entity classes rely on: the relationship behind Customer.SalesOrders and SalesOrder.Customer.
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DemoCenter.Entity", "FK_SalesOrders_CustomerId_Customers_Id_Customers", "Customer", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DemoCenter.Entity.Customer), "SalesOrders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DemoCenter.Entity.SalesOrder), true)]
+
 namespace DemoCenter.Entity
 {
     #region Entities
