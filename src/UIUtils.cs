@@ -27,6 +27,8 @@ namespace DemoCenter
             }
             catch (Exception ex)
             {
+                // The time is the action's, not the time the box stays open.
+                watch.Stop();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             }
             return watch.ElapsedMilliseconds;

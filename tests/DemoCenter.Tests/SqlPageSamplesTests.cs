@@ -1,7 +1,10 @@
 extern alias program;
 
+using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Devart.Data.Magento;
 using Xunit;
 
@@ -60,6 +63,18 @@ namespace DemoCenter.Tests
             Assert.Equal("Customers", key["TABLE_NAME"]);
             Assert.Equal("FK_SalesOrders_CustomerId_Customers_Id", key["CONSTRAINT_NAME"]);
             Assert.Equal("CustomerId", key["COLUMN_NAME"]);
+        }
+
+        [Fact]
+        public void ColumnsSampleListsTheStoreModelOfTheEntityModel()
+        {
+            // The entity model's queries fail at run time where its store model and the store differ.
+            XElement ssdl = XElement.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataModel1.ssdl"));
+            var modelColumns = ssdl.Elements(ssdl.Name.Namespace + "EntityType").SelectMany(table => table.Elements(ssdl.Name.Namespace + "Property")
+                .Select(column => string.Join(" ", (string)table.Attribute("Name"), (string)column.Attribute("Name"), (string)column.Attribute("Type"), (bool)column.Attribute("Nullable") ? "YES" : "NO")));
+            var storeColumns = Run("SELECT TABLE_NAME, COLUMN_NAME, DATA_TYPE, IS_NULLABLE\r\nFROM SYS_COLUMNS").Rows.Cast<DataRow>()
+                .Select(row => string.Join(" ", row["TABLE_NAME"], row["COLUMN_NAME"], ((string)row["DATA_TYPE"]).ToLowerInvariant(), row["IS_NULLABLE"]));
+            Assert.Equal(modelColumns.OrderBy(column => column), storeColumns.OrderBy(column => column));
         }
     }
 }
