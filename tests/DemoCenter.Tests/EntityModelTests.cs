@@ -10,8 +10,7 @@ using Xunit;
 namespace DemoCenter.Tests
 {
     /// <summary>
-    /// The entity model as far as it runs here: System.Data.Entity under Mono can't load model files, so
-    /// the files are read as XML and checked against the entity classes.
+    /// The entity model's relationship, and its files read as XML and checked against the entity classes.
     /// </summary>
     public class EntityModelTests
     {

@@ -13,6 +13,7 @@ namespace DemoCenter.Tests
     /// <summary>
     /// SqlPage's samples, run as the page runs them: through DemoContext.GetConnection() and MagentoDataAdapter.
     /// </summary>
+    [Collection("Magento store")]
     public class SqlPageSamplesTests
     {
         private readonly program::DemoCenter.DemoContext context = new program::DemoCenter.DemoContext();

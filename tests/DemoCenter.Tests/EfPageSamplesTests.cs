@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using DemoCenter.Entity;
+using Devart.Data.Magento.Entity.Configuration;
+using Xunit;
+
+namespace DemoCenter.Tests
+{
+    /// <summary>
+    /// EfPage's samples, run as the page runs them: through DemoContext.GetEntities(), the model files and the
+    /// provider that App.config registers.
+    /// </summary>
+    [Collection("Magento store")]
+    public class EfPageSamplesTests
+    {
+        private readonly DemoContext context = new DemoContext();
+
+        static EfPageSamplesTests()
+        {
+            AppDomain.CurrentDomain.ResourceResolve += SchemaResources.Resolve;
+        }
+
+        [Fact]
+        public void QuerySamplesReturnTheStoresRows()
+        {
+            Assert.Equal(new[] { "Ann", "Jane", "John" }, context.GetEntities().Customers.ToList().Select(c => c.FirstName).OrderBy(name => name));
+            Assert.Equal(3, context.GetEntities().SalesOrders.ToList().Count);
+
+            var ctx = context.GetEntities();
+            var orders = ctx.SalesOrders.Join(ctx.Customers, o => o.CustomerId, c => c.Id, (o, c) => new { o.StoreName, o.Status, o.TotalItemCount, FirstName = c.FirstName }).ToList();
+            Assert.Equal(new[] { "complete Jane", "pending Jane", "processing John" }, orders.Select(o => o.Status + " " + o.FirstName).OrderBy(row => row));
+            var counts = ctx.Customers.Select(c => new { FirstName = c.FirstName, CustomerAddressesCount = c.SalesOrders.Count() }).ToList();
+            Assert.Equal(new[] { "Ann 0", "Jane 2", "John 1" }, counts.Select(c => c.FirstName + " " + c.CustomerAddressesCount).OrderBy(row => row));
+        }
+
+        [Fact]
+        public void ChangeSamplesInsertUpdateAndDeleteACustomer()
+        {
+            MEntities ctx = context.GetEntities();
+            // UPDATE before INSERT finds no customer; UIUtils.InvokeAction shows the exception as the error.
+            Assert.Throws<InvalidOperationException>(() => ctx.Customers.Where(x => x.FirstName == "my name").First());
+
+            MagentoEntityProviderConfig.Instance.DmlOptions.InsertNullBehaviour = InsertNullBehaviour.InsertDefaultOrOmit;
+            Customer c = new Customer();
+            c.Email = "myaccount@mail.example";
+            c.FirstName = "my name";
+            c.LastName = "my surname";
+            ctx.Customers.AddObject(c);
+            ctx.SaveChanges();
+            long id = c.Id;
+            Assert.True(id > 0);
+            Assert.Equal("Not Specified", Stored(id).Gender);
+
+            c = ctx.Customers.Where(x => x.FirstName == "my name").First();
+            c.Email = "newaccount@mail.example";
+            ctx.SaveChanges();
+            Assert.Equal("newaccount@mail.example", Stored(id).Email);
+
+            c = ctx.Customers.Where(x => x.FirstName == "my name").First();
+            ctx.Customers.DeleteObject(c);
+            ctx.SaveChanges();
+            Assert.False(new DemoContext().GetEntities().Customers.Any(x => x.Id == id));
+        }
+
+        /// <summary>
+        /// The customer as the store holds it, read through a context of its own.
+        /// </summary>
+        private static Customer Stored(long id)
+        {
+            return new DemoContext().GetEntities().Customers.Single(x => x.Id == id);
+        }
+    }
+}
