@@ -6,13 +6,12 @@ using Devart.Data.Magento;
 namespace DemoCenter
 {
     /// <summary>
-    /// The data source that the pages share: one connection for SQL and one entity context, both on the
+    /// The data source that the pages share: one connection for SQL and the entity contexts, both on the
     /// store that App.config names.
     /// </summary>
     public class DemoContext
     {
         private MagentoConnection connection;
-        private MEntities entities;
 
         private static string ConnectionString
         {
@@ -26,17 +25,17 @@ namespace DemoCenter
             return connection;
         }
 
+        /// <summary>
+        /// A new entity context on each call, so a sample reads the store as the SQL page left it and not as
+        /// an earlier sample's context still holds it.
+        /// </summary>
         public MEntities GetEntities()
         {
-            if (entities == null)
-            {
-                EntityConnectionStringBuilder builder = new EntityConnectionStringBuilder();
-                builder.Metadata = "DataModel1.csdl|DataModel1.ssdl|DataModel1.msl";
-                builder.Provider = "Devart.Data.Magento";
-                builder.ProviderConnectionString = ConnectionString;
-                entities = new MEntities(builder.ToString());
-            }
-            return entities;
+            EntityConnectionStringBuilder builder = new EntityConnectionStringBuilder();
+            builder.Metadata = "DataModel1.csdl|DataModel1.ssdl|DataModel1.msl";
+            builder.Provider = "Devart.Data.Magento";
+            builder.ProviderConnectionString = ConnectionString;
+            return new MEntities(builder.ToString());
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
 using DemoCenter.Entity;
+using Devart.Data.Magento;
 using Devart.Data.Magento.Entity.Configuration;
 using Xunit;
 
@@ -31,6 +33,19 @@ namespace DemoCenter.Tests
             Assert.Equal(new[] { "complete Jane", "pending Jane", "processing John" }, orders.Select(o => o.Status + " " + o.FirstName).OrderBy(row => row));
             var counts = ctx.Customers.Select(c => new { FirstName = c.FirstName, CustomerAddressesCount = c.SalesOrders.Count() }).ToList();
             Assert.Equal(new[] { "Ann 0", "Jane 2", "John 1" }, counts.Select(c => c.FirstName + " " + c.CustomerAddressesCount).OrderBy(row => row));
+
+            // A customer that an earlier sample read and the SQL page then changed shows as the store holds it.
+            RunSql("INSERT INTO Customers (Email, FirstName, LastName) VALUES ('myaccount@mail.example', 'my name', 'my surname')\r\nRETURNING Id");
+            try
+            {
+                context.GetEntities().Customers.ToList();
+                RunSql("UPDATE Customers SET Email = 'newaccount@mail.example'\r\nWHERE FirstName = 'my name'");
+                Assert.Equal("newaccount@mail.example", context.GetEntities().Customers.ToList().Single(c => c.FirstName == "my name").Email);
+            }
+            finally
+            {
+                RunSql("DELETE FROM Customers\r\nWHERE FirstName = 'my name'");
+            }
         }
 
         [Fact]
@@ -60,6 +75,15 @@ namespace DemoCenter.Tests
             ctx.Customers.DeleteObject(c);
             ctx.SaveChanges();
             Assert.False(new DemoContext().GetEntities().Customers.Any(x => x.Id == id));
+        }
+
+        /// <summary>
+        /// Runs a SqlPage sample on the same DemoContext, as that page runs it.
+        /// </summary>
+        private void RunSql(string sql)
+        {
+            using (MagentoDataAdapter adapter = new MagentoDataAdapter(sql, context.GetConnection()))
+                adapter.Fill(new DataTable());
         }
 
         /// <summary>
